@@ -1,7 +1,7 @@
 using System.Linq;
 using UnityEngine;
 using System.Collections.Generic;
-using Element = PathAnimation.Element;
+
 using Puzzles;
 
 /// <summary>

@@ -156,7 +156,7 @@ public class Level12 : LevelBase12
         processNewSpellLearned();
 
         processCageDoorKeyNew(keySolved, itemKey, new Element[] { doorCage }, keyHole, new Element[] { },
-                                camWholeCage, -1.80f, .95f, emptyFinishedParticles.GetComponentInChildren<ParticleSystem>());
+                                camWholeCage, -1.80f, .95f, emptyFinishedParticles.gameObject.transform.GetComponentInChildren<ParticleSystem>());
 
         // This runs last so the reported puzzle reflects flags changed during this event.
         setCurrentPuzzle();

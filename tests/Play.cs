@@ -1,0 +1,30 @@
+using System.IO;
+using Xunit;
+
+// The game's state is static, as in the engine, so the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Plays actions through the example's host, as the README's start command does.
+/// </summary>
+public static class Play {
+    /// <summary>
+    /// A fresh game (a new save) that has played these actions.
+    /// </summary>
+    public static Player actions(params string[] lines) {
+        Player player = new Player(TextWriter.Null, null);
+        foreach (string line in lines) {
+            player.run(line);
+        }
+        return player;
+    }
+
+    /// <summary>
+    /// A fresh game that has played tests/walkthroughs/NAME.txt.
+    /// </summary>
+    public static Player walkthrough(string name) {
+        Player player = new Player(TextWriter.Null, null);
+        player.play(new StringReader(File.ReadAllText(Path.Combine("walkthroughs", name + ".txt"))));
+        return player;
+    }
+}
