@@ -13,6 +13,7 @@ using UnityEngine;
 ///   drop NAME ONTO        pointer down on NAME, released over ONTO
 ///   cast GESTURE          a spell drawn on the screen
 ///   wait SECONDS          frames with nothing pressed
+///   walk NAME             (AR mode) the phone, whose camera is the view, carried to NAME
 /// NAME is an element's registered name or path, or the name of another scene object; "-" is
 /// empty space. Lines starting with '#' are comments. After each action it tells what changed.
 /// </summary>
@@ -34,7 +35,11 @@ public class Player {
     public void play(TextReader input) {
         string line;
         while ((line = input.ReadLine()) != null) {
-            run(line);
+            try {
+                run(line);
+            } catch (ArgumentException error) {
+                output.WriteLine("! " + error.Message);
+            }
         }
     }
 
@@ -66,6 +71,11 @@ public class Player {
                 GestureRecognizer.drawing = words[1];
                 gesture(null, null, new Vector3(200f, 200f), MOVE_FRAMES);
                 GestureRecognizer.drawing = null;
+                break;
+            case "walk":
+                // AR mode: the phone's camera is the view; the player carries it to NAME.
+                Game.instance.sceneCamera.transform.position = find(words[1]).transform.position;
+                Host.Frame(FRAME);
                 break;
             case "wait":
                 for (float time = 0f; time < number(words[1]); time += FRAME) {
@@ -142,6 +152,8 @@ public class Player {
         string now = "level " + Game.currentSelectedLevel + ", puzzle " + Game.currentPuzzle
             + "; finished [" + string.Join(" ", finished) + "]; notes [" + string.Join(" ", notes)
             + "]; ingredients [" + string.Join(" ", ingredients) + "]";
+        string tutorial = Game.instance.tutorialText.text;
+        now += string.IsNullOrEmpty(tutorial) ? "" : "; text \"" + tutorial + "\"";
         if (now != shown) {
             output.WriteLine("  " + now);
             shown = now;

@@ -4,7 +4,9 @@ using UnityEngine;
 /// <summary>
 /// Builds the start scene that Unity would load: the main camera, the sound player, and the Game
 /// and Menu objects with every reference the scene wires given a blank placeholder (named after the
-/// field; the menu's prefixed "menu."), screens that start hidden left inactive.
+/// field; the menu's prefixed "menu."), screens that start hidden left inactive. It also loads the
+/// level scenes: they are blank, but for the objects that a level reaches by child index rather
+/// than by path, which are laid out as blank placeholders in the numbers its code reads.
 /// </summary>
 public static class StartScene {
     public const float DRAGON_TWEET_CHANCE = 30f;
@@ -25,6 +27,9 @@ public static class StartScene {
         Game game = new GameObject("Game").AddComponent<Game>();
         game.sceneCamera = camera;
         wire(game, "");
+        new GameObject("text").AddComponent<UnityEngine.UI.Text>().transform.SetParent(game.endFlyText.transform, false);
+        game.endFlyFade.gameObject.SetActive(false);
+        Game.loadScene = loadScene;
         game.audioLib = new AudioLib {
             notePickup = new AudioClip("notePickup"),
             dragonTweetChance = DRAGON_TWEET_CHANCE,
@@ -33,6 +38,62 @@ public static class StartScene {
             suitcaseLetters = clips("suitcaseLetters"),
         };
         return game;
+    }
+
+    /// <summary>
+    /// Level 19's glow sliders on their start nodes; level 20's P1 buttons with their click sound
+    /// (AudioTag.activate1) and its slider's start. The ending (501): the player's dragon, three first dragons, four phoenixes (each looked at
+    /// through its first child) and two end dragons (looked at through the first child of their
+    /// sixth).
+    /// </summary>
+    static void loadScene(GameObject root) {
+        if (root.name == Game.levelRootName(19)) {
+            glowSliderStarts(root.transform.Find("rootObject/CageBaseEmpty/rotatorCage"));
+        }
+        if (root.name == Game.levelRootName(20)) {
+            for (int i = 1; i <= 4; i++) {
+                root.transform.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1/buttons4Holder/buttonsP1_" + i + "#collisionBox")
+                    .gameObject.AddComponent<AudioTag>().activate1 = clips("buttonsP1_" + i);
+            }
+            // Assumed (the code does not say): the slider starts at the board's first node.
+            Transform slot1 = root.transform.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1/empRotatingSLots_1/rotatingSlots_1");
+            slot1.Find("sliderP1").position = slot1.Find("empBoards_01").position;
+        }
+        if (root.name != Game.levelRootName(501)) {
+            return;
+        }
+        root.transform.Find("playerDragon").gameObject.AddComponent<endDragonFly>();
+        children(root.transform.Find("firstDragons"), 3);
+        foreach (Transform phoenix in children(root.transform.Find("phoenixes"), 4)) {
+            children(phoenix, 1);
+        }
+        foreach (Transform dragon in children(root.transform.Find("endDragons"), 2)) {
+            children(children(dragon, 6)[5], 1);
+        }
+    }
+
+    /// <summary>
+    /// Level 19: each glow path's slider stands on the node its code lights as the start
+    /// (lastFrameGlowA/B1/C; playerSlider_3 where its clip brings it in, lastFrameGlowB2).
+    /// </summary>
+    static void glowSliderStarts(Transform cage) {
+        string[,] starts = {
+            { "firstBox/firstBoxPuzzle/firstBoxPuzzleOnly/playerSlider_1#collisionBox", "firstBox/firstBoxPuzzle/puzzleOneGlow_01" },
+            { "secondBox/Cube/firstBoxPuzzle.001/playerSlider_2#collisionBox", "secondBox/Cube/puzzleTwoGlow_01" },
+            { "secondBox/Cube/firstBoxPuzzle.001/playerSlider_3#collisionBox", "secondBox/Cube/puzzleTwoGlow_11" },
+            { "mainCage/thirdBox/thirdBox.001/playerSlider_4#collisionBox", "mainCage/thirdBox/puzzleThreeGlow_12" },
+        };
+        for (int i = 0; i < starts.GetLength(0); i++) {
+            cage.Find(starts[i, 0]).position = cage.Find(starts[i, 1]).position;
+        }
+    }
+
+    static Transform[] children(Transform parent, int count) {
+        Transform[] made = new Transform[count];
+        for (int i = 0; i < count; i++) {
+            made[i] = parent.Find(parent.name + i);
+        }
+        return made;
     }
 
     static void wire(MonoBehaviour owner, string prefix) {

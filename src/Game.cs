@@ -19,6 +19,10 @@ public class Game : MonoBehaviour {
     public static int currentSelectedLevel;
     public static bool cameraZoomed;
     public static bool hideHud;
+    /// <summary>
+    /// The host's loading of a level's scene into its fresh root object, before the level's init.
+    /// </summary>
+    public static Action<GameObject> loadScene;
 
     /// <summary>
     /// A press that moves no farther than this many pixels is a tap; farther, a drag.
@@ -112,7 +116,13 @@ public class Game : MonoBehaviour {
         inventory.Clear();
         gesture = Gesture.None;
         secretNotePopup.SetActive(false);
+        // The tutorial's hints (shown by Level1000 while it runs) do not outlast it.
+        tutorialText.text = "";
+        foreach (Graphic hint in new Graphic[] { tutorialText, tutorialTextBackground, tutorialDrag, unzoomButtonHighlight }) {
+            hint.gameObject.SetActive(false);
+        }
         levelRoot = new GameObject(levelRootName(level));
+        loadScene?.Invoke(levelRoot);
         const BindingFlags declared = BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly;
         init = (Action) Delegate.CreateDelegate(typeof(Action), type.GetMethod("init", declared));
         processEvent = (Action<InteractionEvent>) Delegate.CreateDelegate(typeof(Action<InteractionEvent>), type.GetMethod("processEvent", declared));
@@ -394,11 +404,11 @@ public class Game : MonoBehaviour {
     }
 
     /// <summary>
-    /// The running level is done: after FINISH_SECONDS the menu opens, told which ending dialog to
-    /// show.
+    /// The running level is done: the menu opens, told which ending dialog to show, at once or
+    /// after FINISH_SECONDS of a closing shot.
     /// </summary>
-    public void levelFinished() {
-        finishCountdown = FINISH_SECONDS;
+    public void levelFinished(bool closingShot) {
+        finishCountdown = closingShot ? FINISH_SECONDS : float.Epsilon;
         toMenu = new GameToMenu { gameFinishDialog = currentSelectedLevel == 1001, epilogueFinishDialog = currentSelectedLevel == 501 };
     }
 }

@@ -382,6 +382,10 @@ public class LevelBase : MonoBehaviour {
     }
 
     public static void setHotspots(Element element, float[] hotspots, bool useInputHotspotRange = true, float p4 = 1f) {
+        // A move heading for a stop the new set lacks (a snap still settling) ends on that stop now.
+        if (element.animating && element.animTargetHotspot >= hotspots.Length) {
+            setToHotspot(element, element.animTargetHotspot);
+        }
         element.hotspots = hotspots;
         element.hotspotCount = hotspots.Length;
         element.circular = useInputHotspotRange;
@@ -838,7 +842,8 @@ public class LevelBase : MonoBehaviour {
     }
 
     /// <summary>
-    /// Marks the level finished, shows the camera (when given) and hands back to the menu.
+    /// Marks the level finished and hands back to the menu, after a closing shot from the camera
+    /// when one is given.
     /// </summary>
     public static void finishLevel(Element camera) {
         levelFinishing = true;
@@ -846,6 +851,6 @@ public class LevelBase : MonoBehaviour {
             Game.switchZoomCamera(camera);
         }
         PlayerSave.current.levelsFinished[Game.currentSelectedLevel] = 1;
-        Game.instance.levelFinished();
+        Game.instance.levelFinished(camera != null);
     }
 }

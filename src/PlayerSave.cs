@@ -24,6 +24,10 @@ public class PlayerSave {
     /// </summary>
     public static void load() {
         current = path != null && File.Exists(path) ? JsonSerializer.Deserialize<PlayerSave>(File.ReadAllText(path), json) : new PlayerSave();
+        // A save written by hand may leave slots out; they count as not done.
+        System.Array.Resize(ref current.levelsFinished, LEVEL_SLOTS);
+        System.Array.Resize(ref current.notesFound, LEVEL_SLOTS);
+        System.Array.Resize(ref current.secretIngredientsCollected, 5);
         written = JsonSerializer.Serialize(current, json);
     }
 

@@ -22,9 +22,18 @@ public static class Play {
     /// <summary>
     /// A fresh game that has played tests/walkthroughs/NAME.txt.
     /// </summary>
-    public static Player walkthrough(string name) {
-        Player player = new Player(TextWriter.Null, null);
+    public static Player walkthrough(string name, string savePath = null) {
+        Player player = new Player(TextWriter.Null, savePath);
         player.play(new StringReader(File.ReadAllText(Path.Combine("walkthroughs", name + ".txt"))));
         return player;
+    }
+
+    /// <summary>
+    /// A copy of tests/walkthroughs/NAME.save.json to play with.
+    /// </summary>
+    public static string save(string name) {
+        string path = Path.GetTempFileName();
+        File.Copy(Path.Combine("walkthroughs", name + ".save.json"), path, true);
+        return path;
     }
 }

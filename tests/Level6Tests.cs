@@ -1,0 +1,63 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+public class Level6Tests {
+    /// <summary>
+    /// Level 6 played from its walkthrough up to (not including) the given line.
+    /// </summary>
+    static Player playUpTo(string line) {
+        Player player = Play.actions();
+        foreach (string step in File.ReadLines(Path.Combine("walkthroughs", "6.txt")).TakeWhile(step => step != line)) {
+            player.run(step);
+        }
+        return player;
+    }
+
+    [Fact]
+    public void theWalkthroughFinishesTheLevelWithItsNoteAndTheDragonTooth() {
+        Play.walkthrough("6");
+        Assert.Equal(1, PlayerSave.current.levelsFinished[6]);
+        Assert.Equal(1, PlayerSave.current.notesFound[6]);
+        Assert.Equal(1, PlayerSave.current.secretIngredientsCollected[(int) SecretIngredient.DragonTooth]);
+    }
+
+    [Fact]
+    public void onlyTheRightGestureOnTheAimedAreaCasts() {
+        Player player = playUpTo("press secretCoinZoom");
+        player.run("cast Reveal");
+        player.run("drop itemWand hiddenItemCast");
+        player.run("cast Reveal");
+        player.run("press cancelSpellButton");
+        player.run("drop itemWand coin2Magic");
+        player.run("cast Fire");
+        player.run("wait 1");
+        Assert.True(LevelBase.isAtStart(LevelBase6.coin2DissapearDoor));
+        player.run("cast Reveal");
+        player.run("wait 1");
+        Assert.True(LevelBase.isAtEnd(LevelBase6.coin2DissapearDoor));
+    }
+
+    [Fact]
+    public void anItemDroppedOnTheWrongPlaceStaysInHandAndAPickupGivesOnce() {
+        Player player = playUpTo("press secretCoinZoom");
+        player.run("drop itemRound owlHeadCoin1");
+        Assert.Contains(LevelBase6.itemRound, Game.instance.inventory);
+        player.run("drop itemRound coinPlacePickMagic");
+        Assert.DoesNotContain(LevelBase6.itemRound, Game.instance.inventory);
+        player.run("press pickupItem1");
+        Assert.DoesNotContain(LevelBase6.itemRound, Game.instance.inventory);
+    }
+
+    [Fact]
+    public void theDoorOpensOnlyOnceTheKeyHasTurned() {
+        Player player = playUpTo("drag keySolved 400 0");
+        player.run("drag keySolved 60 0");
+        player.run("wait 3");
+        Assert.True(LevelBase.isAtStart(LevelBase6.doorCage));
+        Assert.Equal(0, PlayerSave.current.levelsFinished[6]);
+        player.run("drag keySolved 400 0");
+        player.run("wait 5");
+        Assert.Equal(1, PlayerSave.current.levelsFinished[6]);
+    }
+}
