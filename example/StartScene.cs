@@ -5,8 +5,7 @@ using UnityEngine;
 /// Builds the start scene that Unity would load: the main camera, the sound player, and the Game
 /// and Menu objects with every reference the scene wires given a blank placeholder (named after the
 /// field; the menu's prefixed "menu."), screens that start hidden left inactive. It also loads the
-/// level scenes: they are blank, but for the objects that a level reaches by child index rather
-/// than by path, which are laid out as blank placeholders in the numbers its code reads.
+/// level scenes (loadScene).
 /// </summary>
 public static class StartScene {
     public const float DRAGON_TWEET_CHANCE = 30f;
@@ -41,33 +40,49 @@ public static class StartScene {
     }
 
     /// <summary>
-    /// Level 19's glow sliders on their start nodes; level 20's P1 buttons with their click sound
-    /// (AudioTag.activate1) and its slider's start. The ending (501): the player's dragon, three first dragons, four phoenixes (each looked at
+    /// The level scenes are blank but for what a level's code needs and cannot find by path: the
+    /// objects it reaches by child index, the components it reads from an object, and the start
+    /// spots its code takes for granted.
+    /// </summary>
+    static void loadScene(GameObject root) {
+        Transform scene = root.transform;
+        switch (root.name) {
+            case "Level19":
+                glowSliderStarts(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
+                break;
+            case "Level20":
+                level20(scene.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1"));
+                break;
+            case "Level501":
+                ending(scene);
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Level 20: the P1 buttons with their click sound (AudioTag.activate1), and its slider at the
+    /// board's first node (assumed: the code does not say where it starts).
+    /// </summary>
+    static void level20(Transform box) {
+        for (int i = 1; i <= 4; i++) {
+            box.Find("buttons4Holder/buttonsP1_" + i + "#collisionBox").gameObject.AddComponent<AudioTag>().activate1 = clips("buttonsP1_" + i);
+        }
+        Transform slot1 = box.Find("empRotatingSLots_1/rotatingSlots_1");
+        slot1.Find("sliderP1").position = slot1.Find("empBoards_01").position;
+    }
+
+    /// <summary>
+    /// The ending (501): the player's dragon, three first dragons, four phoenixes (each looked at
     /// through its first child) and two end dragons (looked at through the first child of their
     /// sixth).
     /// </summary>
-    static void loadScene(GameObject root) {
-        if (root.name == Game.levelRootName(19)) {
-            glowSliderStarts(root.transform.Find("rootObject/CageBaseEmpty/rotatorCage"));
-        }
-        if (root.name == Game.levelRootName(20)) {
-            for (int i = 1; i <= 4; i++) {
-                root.transform.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1/buttons4Holder/buttonsP1_" + i + "#collisionBox")
-                    .gameObject.AddComponent<AudioTag>().activate1 = clips("buttonsP1_" + i);
-            }
-            // Assumed (the code does not say): the slider starts at the board's first node.
-            Transform slot1 = root.transform.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1/empRotatingSLots_1/rotatingSlots_1");
-            slot1.Find("sliderP1").position = slot1.Find("empBoards_01").position;
-        }
-        if (root.name != Game.levelRootName(501)) {
-            return;
-        }
-        root.transform.Find("playerDragon").gameObject.AddComponent<endDragonFly>();
-        children(root.transform.Find("firstDragons"), 3);
-        foreach (Transform phoenix in children(root.transform.Find("phoenixes"), 4)) {
+    static void ending(Transform scene) {
+        scene.Find("playerDragon").gameObject.AddComponent<endDragonFly>();
+        children(scene.Find("firstDragons"), 3);
+        foreach (Transform phoenix in children(scene.Find("phoenixes"), 4)) {
             children(phoenix, 1);
         }
-        foreach (Transform dragon in children(root.transform.Find("endDragons"), 2)) {
+        foreach (Transform dragon in children(scene.Find("endDragons"), 2)) {
             children(children(dragon, 6)[5], 1);
         }
     }
