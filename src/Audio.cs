@@ -6,15 +6,12 @@ using UnityEngine;
 /// </summary>
 public class Audio {
     public static AudioLib lib;
-    static GameObject speaker;
 
     public static void playSound(AudioClip clip, bool loop = false, bool randomPitch = false, MixerGroup mixerGroup = MixerGroup.SFX) {
         if (clip == null) {
             return;
         }
-        if (speaker == null || !speaker.activeInHierarchy) {
-            speaker = GameObject.Find("Audio");
-        }
+        GameObject speaker = GameObject.Find("Audio");
         AudioSource source = null;
         foreach (AudioSource s in speaker.GetComponents<AudioSource>()) {
             if (!s.isPlaying) {
