@@ -47,15 +47,76 @@ public static class StartScene {
     static void loadScene(GameObject root) {
         Transform scene = root.transform;
         switch (root.name) {
+            case "Level1":
+                level1(scene.Find("rootObject/CageBaseEmpty/rotatorCage/mainCage"));
+                break;
+            case "Level2":
+                // Tube 2's slider at the path's free end, away from its goal 38 (assumed).
+                standOn(scene.Find("rootObject/CageBaseEmpty/rotatorCage"), "slider", "empPathSlider_01");
+                break;
+            case "Level9":
+                level9(scene.Find("rootObject/CageBaseEmpty/rotatorCage/cube2Column"));
+                break;
+            case "Level22":
+                level22(scene.Find("rootObject/CageBaseEmpty/rotatorCage/mainCage"));
+                break;
             case "Level19":
                 glowSliderStarts(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
                 break;
             case "Level20":
                 level20(scene.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1"));
                 break;
+            case "Level24":
+                level24(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
+                break;
+            case "Level25":
+                labSliderStarts(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
+                break;
             case "Level501":
                 ending(scene);
                 break;
+        }
+    }
+
+    /// <summary>
+    /// Level 1: the gem 3 sliders on their Start points (their rotators turn only from there); the
+    /// box bot 1 sliders each on another's goal and the box bot 2 sliders on the four arm ends
+    /// (both assumed: the code does not say where they start).
+    /// </summary>
+    static void level1(Transform cage) {
+        standOn(cage, "secretDoorGem3_1/secretDoorGem3Slider1#collisionConvex", "secretDoorGem3_1/Gem3LeverLeftStart");
+        standOn(cage, "secretDoorGem3_2/secretDoorGem3Slider2#collisionConvex", "secretDoorGem3_2/Gem3LeverRightStart");
+        string[] starts = { "3", "5", "7" };
+        for (int i = 0; i < 3; i++) {
+            standOn(cage, "boxBot1/sliderp2_" + (i + 1), "boxBot1/empSlids2_" + starts[i]);
+        }
+        starts = new[] { "1", "4", "12", "9" };
+        for (int i = 0; i < 4; i++) {
+            standOn(cage, "boxBot2/bb2_slider" + (i + 1), "boxBot2/empSlid" + starts[i]);
+        }
+    }
+
+    static void standOn(Transform parent, string slider, string node) {
+        parent.Find(slider).position = parent.Find(node).position;
+    }
+
+    /// <summary>
+    /// Level 9: each slider on the first point of its list (slider1Points, slider2Points,
+    /// slider3Points), the end away from the one its code waits for.
+    /// </summary>
+    static void level9(Transform column) {
+        standOn(column, "sliders1Rot/slider1", "sliders1Rot/empSliders1_1");
+        standOn(column, "sliders1Rot/slider2", "sliders1Rot/empSliders2_1");
+        standOn(column, "plateTop/slider3", "plateTop/empPath2_01");
+    }
+
+    /// <summary>
+    /// Level 22: the two water eyes, whose code tints their fourth material (materials[3]).
+    /// </summary>
+    static void level22(Transform cage) {
+        foreach (string eyes in new[] { "mainCage.001/empMainCage1/mainCage1", "mainCage.003/empMainCage2/mainCage2" }) {
+            Renderer renderer = cage.Find(eyes).GetComponent<Renderer>();
+            renderer.materials = new[] { renderer.material, new Material(), new Material(), new Material() };
         }
     }
 
@@ -69,6 +130,44 @@ public static class StartScene {
         }
         Transform slot1 = box.Find("empRotatingSLots_1/rotatingSlots_1");
         slot1.Find("sliderP1").position = slot1.Find("empBoards_01").position;
+    }
+
+    /// <summary>
+    /// Level 24: every bead and number slider on a node of its own, as its code takes for granted
+    /// (it counts beads by their nearest node and lets none share one). The starts are assumed:
+    /// the beads packed at the first points of their rods (abak1_i and start1AbaSlider_i on point
+    /// i, bigAbaNSlider_i on empBigAbaN_i; the glows light at points 8, 7, 6 and i + 4, the far
+    /// end), each column's number sliders on its first slots in number order (numbersSlide_4, _5
+    /// on empSlidersAbak_1, _2; _1, _2 on _4, _5; _3 on _7).
+    /// </summary>
+    static void level24(Transform cage) {
+        for (int i = 1; i <= 5; i++) {
+            if (i <= 3) {
+                standOn(cage, "abak1_" + i + "#collisionBox", "empAbak1_" + i);
+                standOn(cage, "start1AbaSlider_" + i + "#collisionBox", "empStart1AbaSlider_" + i);
+            }
+            for (int rod = 1; rod <= 4; rod++) {
+                standOn(cage, "abakusBigBox/bigAba" + rod + "Slider_" + i + "#collisionBox", "abakusBigBox/empBigAba" + rod + "_" + i);
+            }
+        }
+        // Slider, column and slot: numbersSlide_n stands on empSlidersAbak_slot of column slidersAbak_c.
+        int[,] numberStarts = { { 4, 1, 1 }, { 5, 1, 2 }, { 1, 2, 4 }, { 2, 2, 5 }, { 3, 3, 7 } };
+        for (int i = 0; i < numberStarts.GetLength(0); i++) {
+            string column = "boxMath/slidersAbak_" + numberStarts[i, 1];
+            standOn(cage, column + "/numbersSlide_" + numberStarts[i, 0] + "#collisionBox", column + "/empSlidersAbak_" + numberStarts[i, 2]);
+        }
+    }
+
+    /// <summary>
+    /// Level 25: the circle lab's sliders each on a node of its own, as its code takes for granted
+    /// (the taken list is each resting slider's nearest node). The starts are assumed, on nodes of
+    /// the cube each slider hangs under and away from its goal: labSliders_1 on empLabPath_07 and
+    /// labSliders_3 on _05 (labCubes_2), labSliders_2 on _04 (labCubes_3).
+    /// </summary>
+    static void labSliderStarts(Transform cage) {
+        standOn(cage, "labCubes_2/labSliders_1", "labCubes_2/empLabPath_07");
+        standOn(cage, "labCubes_2/labSliders_3", "labCubes_2/empLabPath_05");
+        standOn(cage, "labCubes_3/labSliders_2", "labCubes_3/empLabPath_04");
     }
 
     /// <summary>
