@@ -47,4 +47,24 @@ public class LevelPlay_19_20_24_Tests {
         Assert.Equal(0f, LevelBase20.p2BoxRotate.current);
         Assert.Equal(2, Game.currentPuzzle);
     }
+
+    [Fact]
+    public void Level24IsFinishedWithItsNote() {
+        Play.walkthrough("24");
+        Assert.Equal(1, PlayerSave.current.levelsFinished[24]);
+        Assert.Equal(1, PlayerSave.current.notesFound[24]);
+    }
+
+    [Fact]
+    public void Level24NumberSliderCrossesOnlyToALinedUpColumn() {
+        Player player = playBefore("24", "# Number sliders", "press boxMathZoom", "drop itemCircle placeCircleZoom", "wait 3",
+            "drop numbersSlide_3 empSlidersAbak_6");
+        Assert.Equal(LevelBase24.empSlidersAbak_7, LevelBase.getClosestElement(LevelBase24.numbersSlide_3, LevelBase24.empSlidersAbak_List));
+        foreach (string line in new[] { "press upButton_2", "wait 2", "press upButton_2", "wait 2", "drop numbersSlide_2 empSlidersAbak_6",
+            "drop numbersSlide_3 empSlidersAbak_5" }) {
+            player.run(line);
+        }
+        Assert.Equal(LevelBase24.empSlidersAbak_5, LevelBase.getClosestElement(LevelBase24.numbersSlide_3, LevelBase24.empSlidersAbak_List));
+        Assert.Equal(5, Game.currentPuzzle);
+    }
 }
