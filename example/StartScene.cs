@@ -54,6 +54,9 @@ public static class StartScene {
                 // Tube 2's slider at the path's free end, away from its goal 38 (assumed).
                 standOn(scene.Find("rootObject/CageBaseEmpty/rotatorCage"), "slider", "empPathSlider_01");
                 break;
+            case "Level4":
+                level4(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
+                break;
             case "Level9":
                 level9(scene.Find("rootObject/CageBaseEmpty/rotatorCage/cube2Column"));
                 break;
@@ -94,6 +97,21 @@ public static class StartScene {
         for (int i = 0; i < 4; i++) {
             standOn(cage, "boxBot2/bb2_slider" + (i + 1), "boxBot2/empSlid" + starts[i]);
         }
+    }
+
+    /// <summary>
+    /// Level 4 (assumed: the code does not say where they start): the four slider-box sliders in
+    /// the corners 1, 3, 7 and 9, where they block both doors (the doors' code waits for 1 and 3,
+    /// and 7 and 9, to be cleared); each top-box slider on the point of its list away from the one
+    /// its code waits for (empBox1_1, empBox2_2).
+    /// </summary>
+    static void level4(Transform cage) {
+        string[] corners = { "1", "3", "7", "9" };
+        for (int i = 0; i < 4; i++) {
+            standOn(cage, "p1BoxTop/p1BoxSliders_" + (i + 1), "p1BoxTop/empP3_" + corners[i]);
+        }
+        standOn(cage, "p2BoxTop/p2BoxSlider_1", "p2BoxTop/empBox1_2");
+        standOn(cage, "p2BoxTop/p2BoxSlider_2", "p2BoxTop/empBox2_1");
     }
 
     static void standOn(Transform parent, string slider, string node) {

@@ -1,0 +1,65 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+
+/// <summary>
+/// Levels 23 and 25 played through their walkthroughs, and a rule each play rests on.
+/// </summary>
+public class LevelPlay_23_25_Tests {
+    /// <summary>
+    /// A fresh game that has played the walkthrough's lines before the comment starting with
+    /// marker, then the given lines.
+    /// </summary>
+    static Player playBefore(string level, string marker, params string[] more) {
+        string[] lines = File.ReadAllLines(Path.Combine("walkthroughs", level + ".txt"));
+        return Play.actions(lines.TakeWhile(line => !line.StartsWith(marker)).Concat(more).ToArray());
+    }
+
+    [Fact]
+    public void Level23IsFinishedWithItsNote() {
+        Play.walkthrough("23");
+        Assert.Equal(1, PlayerSave.current.levelsFinished[23]);
+        Assert.Equal(1, PlayerSave.current.notesFound[23]);
+    }
+
+    /// <summary>
+    /// Each likovi rotator face keeps its own toggles: one left on the last face (whose row must
+    /// be all off) keeps torch 1 shut however right the other rows are; clearing it opens it.
+    /// </summary>
+    [Fact]
+    public void Level23LikoviToggleOnTheLastFaceKeepsTheTorchShut() {
+        string turn = "drag rotatorLikoviClick 67 0", back = "drag rotatorLikoviClick -67 0";
+        Player player = playBefore("23", "# Likovi", "press buttonsLikovi_1", "press buttonsLikovi_3", turn, "wait 1",
+            "press buttonsLikovi_2", "press buttonsLikovi_3", turn, "wait 1", "press buttonsLikovi_1", turn, "wait 1",
+            "press buttonsLikovi_2", turn, "wait 1", turn, "wait 1", "press buttonsLikovi_1", back, "wait 1",
+            "press buttonsLikovi_1", "press buttonsLikovi_2", "press buttonsLikovi_3", "wait 2");
+        Assert.Equal(0f, LevelBase23.torch1.current);
+        Assert.Equal(1, Game.currentPuzzle);
+        player.run(turn);
+        player.run("wait 1");
+        player.run("press buttonsLikovi_1");
+        player.run("wait 2");
+        Assert.Equal(1f, LevelBase23.torch1.current);
+    }
+
+    [Fact]
+    public void Level25IsFinishedWithItsNote() {
+        Play.walkthrough("25");
+        Assert.Equal(1, PlayerSave.current.levelsFinished[25]);
+        Assert.Equal(1, PlayerSave.current.notesFound[25]);
+    }
+
+    /// <summary>
+    /// Rotator 3 starts linked to rotator 2 (cubeIce at its end): without the Freeze, turning
+    /// rotators 1 and 2 onto rotator 3's stop drags rotator 3 along and the square door stays shut.
+    /// </summary>
+    [Fact]
+    public void Level25ShapeRotatorsStayLinkedUntilTheIceIsFrozen() {
+        playBefore("25", "# Shape rotators", "press buttonsSquare_2", "wait 3", "press buttonsSquare_4", "wait 3",
+            "press buttonsSquare_2", "wait 3", "press buttonsSquare_2", "wait 3", "press buttonsSquare_2", "wait 3");
+        Assert.Equal(0.75f, LevelBase25.likoviRotators_2.current);
+        Assert.Equal(0.5f, LevelBase25.likoviRotators_3.current);
+        Assert.Equal(0f, LevelBase25.squareDoor.current);
+        Assert.Equal(0, Game.currentPuzzle);
+    }
+}
