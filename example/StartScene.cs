@@ -103,7 +103,8 @@ public static class StartScene {
     /// Level 4 (assumed: the code does not say where they start): the four slider-box sliders in
     /// the corners 1, 3, 7 and 9, where they block both doors (the doors' code waits for 1 and 3,
     /// and 7 and 9, to be cleared); each top-box slider on the point of its list away from the one
-    /// its code waits for (empBox1_1, empBox2_2).
+    /// its code waits for (empBox1_1, empBox2_2); the three square movers on the grid's bottom
+    /// row 13, 14 and 15, away from their goals 11, 08 and 02.
     /// </summary>
     static void level4(Transform cage) {
         string[] corners = { "1", "3", "7", "9" };
@@ -112,6 +113,9 @@ public static class StartScene {
         }
         standOn(cage, "p2BoxTop/p2BoxSlider_1", "p2BoxTop/empBox1_2");
         standOn(cage, "p2BoxTop/p2BoxSlider_2", "p2BoxTop/empBox2_1");
+        for (int i = 1; i <= 3; i++) {
+            standOn(cage, "p3Box/p3BoxSquares/p4Mover_" + i, "p3Box/p3BoxSquares/empP2Movers_1" + (i + 2));
+        }
     }
 
     static void standOn(Transform parent, string slider, string node) {

@@ -34,15 +34,19 @@ namespace UnityEngine {
     }
 
     public class Renderer : Component {
-        Material mat;
+        Material[] mats;
 
         public bool enabled { get; set; } = true;
         public Rendering.ShadowCastingMode shadowCastingMode { get; set; } = Rendering.ShadowCastingMode.On;
 
-        public Material material { get => mat ??= new Material { name = name }; set => mat = value; }
+        // The first of its materials (a fresh renderer has one); the others keep their slots.
+        public Material material {
+            get => (mats ??= new Material[1])[0] ??= new Material { name = name };
+            set { if (mats == null) mats = new[] { value }; else mats[0] = value; }
+        }
         public Material[] materials {
-            get => new[] { material };
-            set => mat = value != null && value.Length > 0 ? value[0] : null;
+            get { _ = material; return (Material[])mats.Clone(); }
+            set => mats = value != null && value.Length > 0 ? (Material[])value.Clone() : null;
         }
     }
 
