@@ -1,19 +1,6 @@
-using System.IO;
-using System.Linq;
 using Xunit;
 
 public class Level6Tests {
-    /// <summary>
-    /// Level 6 played from its walkthrough up to (not including) the given line.
-    /// </summary>
-    static Player playUpTo(string line) {
-        Player player = Play.actions();
-        foreach (string step in File.ReadLines(Path.Combine("walkthroughs", "6.txt")).TakeWhile(step => step != line)) {
-            player.run(step);
-        }
-        return player;
-    }
-
     [Fact]
     public void theWalkthroughFinishesTheLevelWithItsNoteAndTheDragonTooth() {
         Play.walkthrough("6");
@@ -24,7 +11,7 @@ public class Level6Tests {
 
     [Fact]
     public void onlyTheRightGestureOnTheAimedAreaCasts() {
-        Player player = playUpTo("press secretCoinZoom");
+        Player player = Play.before("6", "press secretCoinZoom");
         player.run("cast Reveal");
         player.run("drop itemWand hiddenItemCast");
         player.run("cast Reveal");
@@ -40,7 +27,7 @@ public class Level6Tests {
 
     [Fact]
     public void anItemDroppedOnTheWrongPlaceStaysInHandAndAPickupGivesOnce() {
-        Player player = playUpTo("press secretCoinZoom");
+        Player player = Play.before("6", "press secretCoinZoom");
         player.run("drop itemRound owlHeadCoin1");
         Assert.Contains(LevelBase6.itemRound, Game.instance.inventory);
         player.run("drop itemRound coinPlacePickMagic");
@@ -51,7 +38,7 @@ public class Level6Tests {
 
     [Fact]
     public void theDoorOpensOnlyOnceTheKeyHasTurned() {
-        Player player = playUpTo("drag keySolved 400 0");
+        Player player = Play.before("6", "drag keySolved 400 0");
         player.run("drag keySolved 60 0");
         player.run("wait 3");
         Assert.True(LevelBase.isAtStart(LevelBase6.doorCage));

@@ -1,17 +1,7 @@
-using System.IO;
-using System.Linq;
 using UnityEngine;
 using Xunit;
 
 public class LevelPlay_10_11_13_16_Tests {
-    /// <summary>
-    /// The level's walkthrough up to (not including) the first line that reads line, then more.
-    /// </summary>
-    static Player playUpTo(string level, string line, params string[] more) {
-        string[] lines = File.ReadAllLines(Path.Combine("walkthroughs", level + ".txt"));
-        return Play.actions(lines.TakeWhile(l => l.Trim() != line).Concat(more).ToArray());
-    }
-
     static void assertFinishedWithNote(int level) {
         Play.walkthrough(level.ToString());
         Assert.Equal(1, PlayerSave.current.levelsFinished[level]);
@@ -30,11 +20,11 @@ public class LevelPlay_10_11_13_16_Tests {
     [Fact]
     public void level10CubeBoxOpensOnlyWithEveryCubeBackAtItsStartEvenWhenOneWrapsToOne() {
         // Cube 4 (0.75) turned by half a turn is off its start: the box stays shut.
-        playUpTo("10", "drag rotTwo 100 0", "drag rotTwo 200 0", "wait 2");
+        Play.before("10", "drag rotTwo 100 0", "drag rotTwo 200 0", "wait 2");
         Assert.Equal(0.25f, LevelBase10.smallCube_4.current, 3);
         Assert.True(LevelBase.isAtStart(LevelBase10.boxTwoDoor));
         // A quarter back brings it round to 1, the same point as 0 on the circle: the box opens.
-        playUpTo("10", "drag rotTwo 100 0", "drag rotTwo 200 0", "drag rotTwo -100 0", "wait 2");
+        Play.before("10", "drag rotTwo 100 0", "drag rotTwo 200 0", "drag rotTwo -100 0", "wait 2");
         Assert.True(LevelBase10.smallCube_4.current > 0.99f || LevelBase10.smallCube_4.current < 0.01f);
         Assert.True(LevelBase.isAtEnd(LevelBase10.boxTwoDoor));
     }
@@ -47,7 +37,7 @@ public class LevelPlay_10_11_13_16_Tests {
     [Fact]
     public void level11DecoyTileRestartsTheSequence() {
         // btnSide_06 pressed midway: the rest of the sequence no longer opens the box.
-        playUpTo("11", "press btnSide_09", "press btnSide_06", "press btnSide_09", "press btnSide_11",
+        Play.before("11", "press btnSide_09", "press btnSide_06", "press btnSide_09", "press btnSide_11",
             "press btnSide_13", "press btnSide_14", "wait 2", "press cylinderPiece");
         Assert.True(LevelBase.isAtStart(LevelBase11.cds1Door));
         Assert.False(LevelBase11.cylinderPiece.usable);
@@ -64,10 +54,10 @@ public class LevelPlay_10_11_13_16_Tests {
     public void level13PinRestingOnAStopShowsThatSegment() {
         // From 14 forward to rest on 4: segment 4 shows too, so the first pattern {14..3} is not
         // matched and its hint door stays open; resting on 3 (the walkthrough) closes it.
-        playUpTo("13", "drag pinPlaced 124 0", "drag pinPlaced 149 0", "wait 4");
+        Play.before("13", "drag pinPlaced 124 0", "drag pinPlaced 149 0", "wait 4");
         Assert.True(LevelBase13.revealCircle_05.visible);
         Assert.True(LevelBase.isAtEnd(LevelBase13.hintDoors_1));
-        playUpTo("13", "drag pinPlaced -149 0");
+        Play.before("13", "drag pinPlaced -149 0");
         Assert.False(LevelBase13.revealCircle_05.visible);
         Assert.True(LevelBase.isAtStart(LevelBase13.hintDoors_1));
     }
@@ -80,10 +70,10 @@ public class LevelPlay_10_11_13_16_Tests {
     [Fact]
     public void level16SliderCrossesBetweenRotatorsOnlyWhenBothStandOnTheLinkingStops() {
         // Slider 3 on rotator 1's start; rotator 1 at 5 but rotator 3 still at 0: no way across.
-        playUpTo("16", "drag rotator_3 -167 0", "drop rotatingClockSlider3 rotator_empty_3");
+        Play.before("16", "drag rotator_3 -167 0", "drop rotatingClockSlider3 rotator_empty_3");
         Assert.True(on(LevelBase16.rotatingClockSlider3, LevelBase16.rotator_empty_1));
         // Rotator 3 at 7 as well: the slider crosses.
-        playUpTo("16", "drag rotator_3 167 0");
+        Play.before("16", "drag rotator_3 167 0");
         Assert.True(on(LevelBase16.rotatingClockSlider3, LevelBase16.rotator_empty_3));
     }
 }

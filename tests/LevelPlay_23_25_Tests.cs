@@ -1,20 +1,9 @@
-using System.IO;
-using System.Linq;
 using Xunit;
 
 /// <summary>
 /// Levels 23 and 25 played through their walkthroughs, and a rule each play rests on.
 /// </summary>
 public class LevelPlay_23_25_Tests {
-    /// <summary>
-    /// A fresh game that has played the walkthrough's lines before the comment starting with
-    /// marker, then the given lines.
-    /// </summary>
-    static Player playBefore(string level, string marker, params string[] more) {
-        string[] lines = File.ReadAllLines(Path.Combine("walkthroughs", level + ".txt"));
-        return Play.actions(lines.TakeWhile(line => !line.StartsWith(marker)).Concat(more).ToArray());
-    }
-
     [Fact]
     public void Level23IsFinishedWithItsNote() {
         Play.walkthrough("23");
@@ -29,7 +18,7 @@ public class LevelPlay_23_25_Tests {
     [Fact]
     public void Level23LikoviToggleOnTheLastFaceKeepsTheTorchShut() {
         string turn = "drag rotatorLikoviClick 67 0", back = "drag rotatorLikoviClick -67 0";
-        Player player = playBefore("23", "# Likovi", "press buttonsLikovi_1", "press buttonsLikovi_3", turn, "wait 1",
+        Player player = Play.before("23", "# Likovi", "press buttonsLikovi_1", "press buttonsLikovi_3", turn, "wait 1",
             "press buttonsLikovi_2", "press buttonsLikovi_3", turn, "wait 1", "press buttonsLikovi_1", turn, "wait 1",
             "press buttonsLikovi_2", turn, "wait 1", turn, "wait 1", "press buttonsLikovi_1", back, "wait 1",
             "press buttonsLikovi_1", "press buttonsLikovi_2", "press buttonsLikovi_3", "wait 2");
@@ -55,7 +44,7 @@ public class LevelPlay_23_25_Tests {
     /// </summary>
     [Fact]
     public void Level25ShapeRotatorsStayLinkedUntilTheIceIsFrozen() {
-        playBefore("25", "# Shape rotators", "press buttonsSquare_2", "wait 3", "press buttonsSquare_4", "wait 3",
+        Play.before("25", "# Shape rotators", "press buttonsSquare_2", "wait 3", "press buttonsSquare_4", "wait 3",
             "press buttonsSquare_2", "wait 3", "press buttonsSquare_2", "wait 3", "press buttonsSquare_2", "wait 3");
         Assert.Equal(0.75f, LevelBase25.likoviRotators_2.current);
         Assert.Equal(0.5f, LevelBase25.likoviRotators_3.current);

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Linq;
 using Xunit;
 
 public class LevelPlay_9_14_22_Tests {
@@ -17,9 +15,7 @@ public class LevelPlay_9_14_22_Tests {
     [Fact]
     public void level9SecondSwapOnTheSamePlatesWantsItsOwnArrangement() {
         // Played to the end of slider3's first path: the plates stand in swap1's solved order {0,1,2}.
-        string[] played = File.ReadLines(Path.Combine("walkthroughs", "9.txt")).TakeWhile(line => line != "drop slider3 empPath1_8")
-            .Append("drop slider3 empPath1_8").Append("wait 3").ToArray();
-        Player player = Play.actions(played);
+        Player player = Play.before("9", "drop slider3 empPath1_8", "drop slider3 empPath1_8", "wait 3");
         Assert.False(LevelBase9.slider3.usable);
         // Plates 1 and 3 swapped: {2,1,0}, not swap2's {2,0,1} (and swap1, already solved, ignores it).
         player.run("press swapperPlate_1");

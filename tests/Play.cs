@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Xunit;
 
 // The game's state is static, as in the engine, so the tests run one at a time.
@@ -26,6 +27,15 @@ public static class Play {
         Player player = new Player(TextWriter.Null, savePath);
         player.play(new StringReader(File.ReadAllText(Path.Combine("walkthroughs", name + ".txt"))));
         return player;
+    }
+
+    /// <summary>
+    /// A fresh game that has played tests/walkthroughs/NAME.txt up to (not including) its first line
+    /// that starts with marker, then the given lines.
+    /// </summary>
+    public static Player before(string name, string marker, params string[] more) {
+        string[] lines = File.ReadAllLines(Path.Combine("walkthroughs", name + ".txt"));
+        return actions(lines.TakeWhile(line => !line.StartsWith(marker)).Concat(more).ToArray());
     }
 
     /// <summary>
