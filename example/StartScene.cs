@@ -60,14 +60,14 @@ public static class StartScene {
             case "Level9":
                 level9(scene.Find("rootObject/CageBaseEmpty/rotatorCage/cube2Column"));
                 break;
-            case "Level22":
-                level22(scene.Find("rootObject/CageBaseEmpty/rotatorCage/mainCage"));
-                break;
             case "Level19":
                 glowSliderStarts(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
                 break;
             case "Level20":
                 level20(scene.Find("rootObject/CageBaseEmpty/rotatorCage/boxP1"));
+                break;
+            case "Level22":
+                level22(scene.Find("rootObject/CageBaseEmpty/rotatorCage/mainCage"));
                 break;
             case "Level24":
                 level24(scene.Find("rootObject/CageBaseEmpty/rotatorCage"));
@@ -150,8 +150,7 @@ public static class StartScene {
         for (int i = 1; i <= 4; i++) {
             box.Find("buttons4Holder/buttonsP1_" + i + "#collisionBox").gameObject.AddComponent<AudioTag>().activate1 = clips("buttonsP1_" + i);
         }
-        Transform slot1 = box.Find("empRotatingSLots_1/rotatingSlots_1");
-        slot1.Find("sliderP1").position = slot1.Find("empBoards_01").position;
+        standOn(box, "empRotatingSLots_1/rotatingSlots_1/sliderP1", "empRotatingSLots_1/rotatingSlots_1/empBoards_01");
     }
 
     /// <summary>
@@ -220,7 +219,7 @@ public static class StartScene {
             { "mainCage/thirdBox/thirdBox.001/playerSlider_4#collisionBox", "mainCage/thirdBox/puzzleThreeGlow_12" },
         };
         for (int i = 0; i < starts.GetLength(0); i++) {
-            cage.Find(starts[i, 0]).position = cage.Find(starts[i, 1]).position;
+            standOn(cage, starts[i, 0], starts[i, 1]);
         }
     }
 
