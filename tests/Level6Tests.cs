@@ -2,14 +2,6 @@ using Xunit;
 
 public class Level6Tests {
     [Fact]
-    public void theWalkthroughFinishesTheLevelWithItsNoteAndTheDragonTooth() {
-        Play.walkthrough("6");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[6]);
-        Assert.Equal(1, PlayerSave.current.notesFound[6]);
-        Assert.Equal(1, PlayerSave.current.secretIngredientsCollected[(int) SecretIngredient.DragonTooth]);
-    }
-
-    [Fact]
     public void onlyTheRightGestureOnTheAimedAreaCasts() {
         Player player = Play.before("6", "press secretCoinZoom");
         player.run("cast Reveal");

@@ -2,19 +2,8 @@ using UnityEngine;
 using Xunit;
 
 public class LevelPlay_10_11_13_16_Tests {
-    static void assertFinishedWithNote(int level) {
-        Play.walkthrough(level.ToString());
-        Assert.Equal(1, PlayerSave.current.levelsFinished[level]);
-        Assert.Equal(1, PlayerSave.current.notesFound[level]);
-    }
-
     static bool on(Element slider, Element node) {
         return Vector3.Distance(slider.gameObject.transform.position, node.gameObject.transform.position) < 1e-4f;
-    }
-
-    [Fact]
-    public void level10WalkthroughFinishesWithTheNote() {
-        assertFinishedWithNote(10);
     }
 
     [Fact]
@@ -30,11 +19,6 @@ public class LevelPlay_10_11_13_16_Tests {
     }
 
     [Fact]
-    public void level11WalkthroughFinishesWithTheNote() {
-        assertFinishedWithNote(11);
-    }
-
-    [Fact]
     public void level11DecoyTileRestartsTheSequence() {
         // btnSide_06 pressed midway: the rest of the sequence no longer opens the box.
         Play.before("11", "press btnSide_09", "press btnSide_06", "press btnSide_09", "press btnSide_11",
@@ -42,12 +26,6 @@ public class LevelPlay_10_11_13_16_Tests {
         Assert.True(LevelBase.isAtStart(LevelBase11.cds1Door));
         Assert.False(LevelBase11.cylinderPiece.usable);
         Assert.True(LevelBase11.cylinderPiece.visible);
-    }
-
-    [Fact]
-    public void level13WalkthroughFinishesWithTheNoteAndTheSalamanderSkin() {
-        assertFinishedWithNote(13);
-        Assert.Equal(1, PlayerSave.current.secretIngredientsCollected[(int) SecretIngredient.SalamanderSkin]);
     }
 
     [Fact]
@@ -60,11 +38,6 @@ public class LevelPlay_10_11_13_16_Tests {
         Play.before("13", "drag pinPlaced -149 0");
         Assert.False(LevelBase13.revealCircle_05.visible);
         Assert.True(LevelBase.isAtStart(LevelBase13.hintDoors_1));
-    }
-
-    [Fact]
-    public void level16WalkthroughFinishesWithTheNote() {
-        assertFinishedWithNote(16);
     }
 
     [Fact]

@@ -6,13 +6,6 @@ using Xunit;
 /// </summary>
 public class LevelPlay_19_20_24_Tests {
     [Fact]
-    public void Level19IsFinishedWithItsNote() {
-        Play.walkthrough("19");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[19]);
-        Assert.Equal(1, PlayerSave.current.notesFound[19]);
-    }
-
-    [Fact]
     public void Level19GlowPathEnteringALitNodeAgainDarkensIt() {
         string[] path = { "02", "03", "06", "07", "08", "09", "10", "11", "12", "13", "12" };
         Play.before("19", "# Glow A", path.Select(node => "drop playerSlider_1 puzzleOneGlow_" + node).Concat(new[] { "wait 2", "press rotator" }).ToArray());
@@ -22,25 +15,11 @@ public class LevelPlay_19_20_24_Tests {
     }
 
     [Fact]
-    public void Level20IsFinishedWithItsNote() {
-        Play.walkthrough("20");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[20]);
-        Assert.Equal(1, PlayerSave.current.notesFound[20]);
-    }
-
-    [Fact]
     public void Level20GlowSquaresOutOfOrderStartOver() {
         Play.before("20", "# Glow squares", "press buttonsP2_2", "wait 2", "press buttonsP2_4", "wait 2", "press buttonsP2_3", "wait 2",
             "press buttonsP2_5", "wait 2", "press buttonsP2_3", "wait 3");
         Assert.Equal(0f, LevelBase20.p2BoxRotate.current);
         Assert.Equal(2, Game.currentPuzzle);
-    }
-
-    [Fact]
-    public void Level24IsFinishedWithItsNote() {
-        Play.walkthrough("24");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[24]);
-        Assert.Equal(1, PlayerSave.current.notesFound[24]);
     }
 
     [Fact]

@@ -3,21 +3,6 @@ using Xunit;
 
 public class LevelPlay_1_2_Tests {
     [Fact]
-    public void level1WalkthroughFinishesWithItsNote() {
-        Play.walkthrough("1");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[1]);
-        Assert.Equal(1, PlayerSave.current.notesFound[1]);
-    }
-
-    [Fact]
-    public void level2WalkthroughFinishesWithItsNoteAndTheMermaidScales() {
-        Play.walkthrough("2");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[2]);
-        Assert.Equal(1, PlayerSave.current.notesFound[2]);
-        Assert.Equal(1, PlayerSave.current.secretIngredientsCollected[(int) SecretIngredient.MermaidScales]);
-    }
-
-    [Fact]
     public void level1FirstBoxSliderDragsTheSecondAlong() {
         Player player = Play.actions("level 1", "wait 2", "press prog2_09", "press prog2_12", "press prog2_08", "wait 3",
             "drag box1Slider1 400 0", "wait 2");

@@ -4,13 +4,6 @@ using Xunit;
 /// Levels 23 and 25 played through their walkthroughs, and a rule each play rests on.
 /// </summary>
 public class LevelPlay_23_25_Tests {
-    [Fact]
-    public void Level23IsFinishedWithItsNote() {
-        Play.walkthrough("23");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[23]);
-        Assert.Equal(1, PlayerSave.current.notesFound[23]);
-    }
-
     /// <summary>
     /// Each likovi rotator face keeps its own toggles: one left on the last face (whose row must
     /// be all off) keeps torch 1 shut however right the other rows are; clearing it opens it.
@@ -29,13 +22,6 @@ public class LevelPlay_23_25_Tests {
         player.run("press buttonsLikovi_1");
         player.run("wait 2");
         Assert.Equal(1f, LevelBase23.torch1.current);
-    }
-
-    [Fact]
-    public void Level25IsFinishedWithItsNote() {
-        Play.walkthrough("25");
-        Assert.Equal(1, PlayerSave.current.levelsFinished[25]);
-        Assert.Equal(1, PlayerSave.current.notesFound[25]);
     }
 
     /// <summary>

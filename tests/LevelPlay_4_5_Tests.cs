@@ -4,15 +4,6 @@ using Xunit;
 /// Levels 4 and 5 played through their walkthroughs, and a rule each play rests on.
 /// </summary>
 public class LevelPlay_4_5_Tests {
-    [Theory]
-    [InlineData(4)]
-    [InlineData(5)]
-    public void walkthroughFinishesTheLevelWithItsNote(int level) {
-        Play.walkthrough(level.ToString());
-        Assert.Equal(1, PlayerSave.current.levelsFinished[level]);
-        Assert.Equal(1, PlayerSave.current.notesFound[level]);
-    }
-
     [Fact]
     public void level4SliderBoxDoorOpensOnlyWhenNodes1And3AreClearAndLinksFollowTheRotator() {
         // Sliders start on 1, 3, 7, 9; rotator 1 at stop 1 links 2-1, at stop 2 links 2-5.

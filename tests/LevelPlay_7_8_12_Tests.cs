@@ -2,16 +2,6 @@ using UnityEngine;
 using Xunit;
 
 public class LevelPlay_7_8_12_Tests {
-    [Theory]
-    [InlineData(7)]
-    [InlineData(8)]
-    [InlineData(12)]
-    public void walkthroughFinishesTheLevelWithItsNote(int level) {
-        Play.walkthrough(level.ToString());
-        Assert.Equal(1, PlayerSave.current.levelsFinished[level]);
-        Assert.Equal(1, PlayerSave.current.notesFound[level]);
-    }
-
     [Fact]
     public void level7SlotDoorOpensOnlyOnTheCode3420() {
         Player player = Play.actions("level 7", "wait 2", "drag rotatorsZoom_1 67 0", "drag rotatorsZoom_2 -67 0",

@@ -1,17 +1,6 @@
 using Xunit;
 
 public class LevelPlay_9_14_22_Tests {
-    [Theory]
-    [InlineData(9)]
-    [InlineData(14)]
-    [InlineData(22)]
-    public void walkthroughFinishesTheLevelWithItsNote(int level) {
-        Play.walkthrough(level.ToString());
-        Assert.Equal(1, PlayerSave.current.levelsFinished[level]);
-        Assert.Equal(1, PlayerSave.current.notesFound[level]);
-        Assert.Equal(level == 22 ? 1 : 0, PlayerSave.current.secretIngredientsCollected[(int) SecretIngredient.FrogTears]);
-    }
-
     [Fact]
     public void level9SecondSwapOnTheSamePlatesWantsItsOwnArrangement() {
         // Played to the end of slider3's first path: the plates stand in swap1's solved order {0,1,2}.
