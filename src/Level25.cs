@@ -255,7 +255,7 @@ public class Level25 : LevelBase25
 				LevelBase.play(labCubes_List[circleLabIndex], 1f, -1, 0f, index, -1, false, false);
 			}
 			if (LevelBase.hasEnded(buttonsCircle_4) && LevelBase.isAtEnd(buttonsCircle_4)) {
-				int index = (LevelBase.getHotspot(labCubes_List[circleLabIndex]) - 1) % 4;
+				int index = (LevelBase.getHotspot(labCubes_List[circleLabIndex]) + 3) % 4;
 				LevelBase.play(labCubes_List[circleLabIndex], 1f, -1, 0f, index, -1, false, false);
 			}
 
@@ -347,12 +347,12 @@ public class Level25 : LevelBase25
 			}
 
 			if (LevelBase.hasEnded(buttonsSquare_1) && LevelBase.isAtEnd(buttonsSquare_1)) {
-				int index = (LevelBase.getHotspot(likoviRotators_List[shapeRotatorIndex]) - 1) % 4;
+				int index = (LevelBase.getHotspot(likoviRotators_List[shapeRotatorIndex]) + 3) % 4;
 				LevelBase.play(likoviRotators_List[shapeRotatorIndex], 1f, -1, 0f, index, -1, false, true);
 				// While cubeIce is at its end, turning rotator 1 also turns rotator 2 the same
 				// way. The puzzle relies on this link to line up all three.
 				if (shapeRotatorIndex == 1 && LevelBase.isAtEnd(cubeIce)) {
-					index = (LevelBase.getHotspot(likoviRotators_List[2]) - 1) % 4;
+					index = (LevelBase.getHotspot(likoviRotators_List[2]) + 3) % 4;
 					LevelBase.play(likoviRotators_List[2], 1f, -1, 0f, index, -1, false, true);
 				}
 			}

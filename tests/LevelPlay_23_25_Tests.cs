@@ -37,4 +37,16 @@ public class LevelPlay_23_25_Tests {
         Assert.Equal(0f, LevelBase25.squareDoor.current);
         Assert.Equal(0, Game.currentPuzzle);
     }
+
+    /// <summary>
+    /// A back press turns the selected lab cube or shape rotator a quarter back, wrapping: from
+    /// stop 0 to stop 3.
+    /// </summary>
+    [Fact]
+    public void Level25BackPressFromStop0TurnsToStop3() {
+        Play.actions("level 25", "wait 2", "press circleBoxZoom", "press buttonsCircle_4", "wait 3",
+            "press torch2DownZoom", "press buttonsSquare_4", "wait 3", "press buttonsSquare_1", "wait 3");
+        Assert.Equal(3, LevelBase.getHotspot(LevelBase25.labCubes_1));
+        Assert.Equal(3, LevelBase.getHotspot(LevelBase25.likoviRotators_2));
+    }
 }
