@@ -83,6 +83,7 @@ public class Level22 : LevelBase22
 		LevelBase22.singleGlowers_8.animateMaterialTo = 1f;
 
 		boardLastPos = Vector2Int.zero;
+		moveCounter = 0;
 		// The order must match buttonsSides_List, because the same index i selects both the side
 		// button and its direction.
 		boardButtonDirections = new Vector2Int[] { Vector2Int.left, Vector2Int.down, Vector2Int.right, Vector2Int.up };

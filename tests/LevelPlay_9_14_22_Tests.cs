@@ -1,3 +1,5 @@
+using System.IO;
+using System.Linq;
 using Xunit;
 
 public class LevelPlay_9_14_22_Tests {
@@ -32,6 +34,20 @@ public class LevelPlay_9_14_22_Tests {
         player.run("wait 2");
         Assert.True(LevelBase14.key.usable);
         Assert.Equal(1f, LevelBase14.ventBoxBot.current);
+    }
+
+    /// <summary>
+    /// The walk's move count starts again when the level is opened again: three moves, a reopen,
+    /// then the whole walk solves the board.
+    /// </summary>
+    [Fact]
+    public void level22ReopenedWalkCountsItsMovesFromZero() {
+        Player player = Play.before("22", "# The 4x4 walk", "press buttonNumbSelect_2", "press buttonsSides_3", "wait 2",
+            "press buttonNumbSelect_1", "press buttonsSides_4", "wait 2", "press buttonNumbSelect_2", "press buttonsSides_1", "wait 2");
+        foreach (string line in File.ReadLines(Path.Combine("walkthroughs", "22.txt")).TakeWhile(line => !line.StartsWith("# Board 1"))) {
+            player.run(line);
+        }
+        Assert.True(LevelBase.isAtEnd(LevelBase22.boardLast));
     }
 
     [Fact]
