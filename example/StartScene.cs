@@ -28,6 +28,8 @@ public static class StartScene {
         wire(game, "");
         new GameObject("text").AddComponent<UnityEngine.UI.Text>().transform.SetParent(game.endFlyText.transform, false);
         game.endFlyFade.gameObject.SetActive(false);
+        // The ending's texts start transparent: each fades in on its turn.
+        game.endFlyText.alpha = 0f;
         Game.loadScene = loadScene;
         game.audioLib = new AudioLib {
             notePickup = new AudioClip("notePickup"),

@@ -116,7 +116,9 @@ public class Game : MonoBehaviour {
         inventory.Clear();
         gesture = Gesture.None;
         secretNotePopup.SetActive(false);
-        // The tutorial's hints (shown by Level1000 while it runs) do not outlast it.
+        // The ending's fade (shown by Level501) and the tutorial's hints (shown by Level1000 while
+        // it runs) do not outlast them.
+        endFlyFade.gameObject.SetActive(false);
         tutorialText.text = "";
         foreach (Graphic hint in new Graphic[] { tutorialText, tutorialTextBackground, tutorialDrag, unzoomButtonHighlight }) {
             hint.gameObject.SetActive(false);

@@ -29,6 +29,7 @@ public class MenuTests {
             }
         }
         Assert.Equal(Game.MENU_LEVEL, Game.currentSelectedLevel);
+        Assert.False(Game.instance.endFlyFade.gameObject.activeSelf);
         Assert.Contains("\"levelsFinished\"", File.ReadAllText(save));
         Assert.Equal(new[] { 1, 2, 3, 4, 5, 6 }.Select(i => Localization.lookupInDictionary("secretText" + i)), shown);
     }

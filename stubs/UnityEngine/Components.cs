@@ -201,7 +201,9 @@ namespace UnityEngine {
     }
 
     public class CanvasGroup : Behaviour {
-        public float alpha { get; set; } = 1f;
+        float alphaValue = 1f;
+        // Kept within 0..1, as the engine does.
+        public float alpha { get => alphaValue; set => alphaValue = Mathf.Clamp01(value); }
         public bool interactable { get; set; } = true;
         public bool blocksRaycasts { get; set; } = true;
     }
