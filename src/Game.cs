@@ -106,6 +106,7 @@ public class Game : MonoBehaviour {
         currentSelectedLevel = level;
         currentPuzzle = 0;
         hideHud = false;
+        showHud(true);
         cameraZoomed = false;
         zoomCamera = null;
         restrictions = new CameraRestrictions();
@@ -151,6 +152,9 @@ public class Game : MonoBehaviour {
         }
         if (processEvent == null) {
             return;
+        }
+        if (hideHud) {
+            showHud(false);
         }
         InteractionEvent? release = readPointer();
         updateCamera();
@@ -326,6 +330,14 @@ public class Game : MonoBehaviour {
         }
         LevelBase.clearWandTarget();
         switchZoomCamera(LevelBase.overviewCamera());
+    }
+
+    /// <summary>
+    /// Shows or hides the HUD: the back and cancel-spell buttons. Hidden (hideHud), they answer nothing.
+    /// </summary>
+    void showHud(bool shown) {
+        backButton.gameObject.SetActive(shown);
+        cancelSpellButton.gameObject.SetActive(shown);
     }
 
     public static void setCameraRestrictions(MoveRestriction move, bool noZoom, Element zoomArea = null, bool noBack = false) {

@@ -35,11 +35,16 @@ public class LevelPlay_1000_1001_Tests {
 
     [Fact]
     public void finaleEndsInFinishLevelWithTheHudHidden() {
-        Play.walkthrough("1001");
+        Player player = Play.walkthrough("1001");
         Assert.Equal(1, PlayerSave.current.levelsFinished[1001]);
         Assert.Equal(1001, Game.currentSelectedLevel);
         Assert.True(Game.hideHud);
         Assert.True(Game.isZoomCamera(LevelBase1001.camLook));
+        Assert.False(Game.instance.backButton.gameObject.activeSelf);
+        Assert.False(Game.instance.cancelSpellButton.gameObject.activeSelf);
+        // The menu the finale hands back to has the HUD again.
+        player.run("wait 4");
+        Assert.True(Game.instance.backButton.gameObject.activeSelf);
     }
 
     [Fact]
