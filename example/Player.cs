@@ -154,6 +154,7 @@ public class Player {
             + "]; ingredients [" + string.Join(" ", ingredients) + "]";
         string tutorial = Game.instance.tutorialText.text;
         now += string.IsNullOrEmpty(tutorial) ? "" : "; text \"" + tutorial + "\"";
+        now += Game.instance.newSpellPopup.activeSelf ? "; new spell popup" : "";
         if (now != shown) {
             output.WriteLine("  " + now);
             shown = now;

@@ -43,6 +43,7 @@ public class Game : MonoBehaviour {
     public Button cancelSpellButton;
     public Button backButton;
     public GameObject secretNotePopup;
+    public GameObject newSpellPopup;
     public CanvasGroup endFlyFade;
     public CanvasGroup endFlyText;
     public FadeScreen fadeScreenRefrence;
@@ -117,6 +118,7 @@ public class Game : MonoBehaviour {
         inventory.Clear();
         gesture = Gesture.None;
         secretNotePopup.SetActive(false);
+        newSpellPopup.SetActive(false);
         // The ending's fade (shown by Level501) and the tutorial's hints (shown by Level1000 while
         // it runs) do not outlast them.
         endFlyFade.gameObject.SetActive(false);
@@ -173,6 +175,7 @@ public class Game : MonoBehaviour {
             processEvent(InteractionEvent.Animation);
         }
         LevelBase.animationEnded = null;
+        showNewSpell();
         LevelBase.applyToScene();
         PlayerSave.save();
     }
@@ -237,6 +240,7 @@ public class Game : MonoBehaviour {
         switch (ending) {
             case Gesture.Menu:
                 secretNotePopup.SetActive(false);
+                newSpellPopup.SetActive(false);
                 return null;
             case Gesture.Back:
                 if (isObject(backButton, over)) {
@@ -402,8 +406,8 @@ public class Game : MonoBehaviour {
 
     public static bool isAnyMenuOpen() {
         Menu menu = instance.menu;
-        return instance.secretNotePopup.activeInHierarchy || (menu != null
-            && (menu.secretNotestPicker.activeInHierarchy || menu.secretNotesScreen.gameObject.activeInHierarchy));
+        return instance.secretNotePopup.activeInHierarchy || instance.newSpellPopup.activeInHierarchy
+            || (menu != null && (menu.secretNotestPicker.activeInHierarchy || menu.secretNotesScreen.gameObject.activeInHierarchy));
     }
 
     /// <summary>
@@ -411,6 +415,18 @@ public class Game : MonoBehaviour {
     /// </summary>
     public void ShowSecretNote() {
         secretNotePopup.SetActive(true);
+    }
+
+    /// <summary>
+    /// A level turns on a spell's newSpellShown flag when the player first meets the spell: the
+    /// new-spell popup opens, and the next tap closes it.
+    /// </summary>
+    void showNewSpell() {
+        int spell = Array.IndexOf(newSpellShown, true);
+        if (spell >= 0) {
+            newSpellShown[spell] = false;
+            newSpellPopup.SetActive(true);
+        }
     }
 
     public static void registerNotePickup(int level) {

@@ -33,4 +33,17 @@ public class LevelPlay_7_8_12_Tests {
         Assert.Equal(0f, LevelBase12.mainBox.current);
         Assert.False(LevelBase12.Key.usable);
     }
+
+    /// <summary>
+    /// On a first playthrough the camera settling on the fire hint opens the new-spell popup, a
+    /// menu; a tap closes it, and it does not open again there.
+    /// </summary>
+    [Fact]
+    public void level12NewSpellPopupOpensOnceAtTheHintAndATapClosesIt() {
+        Player player = Play.before("12", "# Fire on the wooden hint", "press hint2Zoom", "wait 1");
+        Assert.True(Game.isAnyMenuOpen());
+        player.run("press -");
+        player.run("wait 1");
+        Assert.False(Game.instance.newSpellPopup.activeSelf);
+    }
 }
