@@ -460,9 +460,9 @@ public class Level1000 : LevelBase1000 {
         if (revealBoxSolved && !camMovedToCageDoorAR)
         {
             if(isCamNearElement(keyHole)){
-                // Clip 0 of keySolved means the key still has to be inserted; any other clip means
-                // it is in and only needs turning, so the rotate hint starts directly.
-                if(isClip(keySolved, 0)){
+                // Clip 0 of keySolved while the keyhole still takes the key means it still has to be
+                // inserted; otherwise it is in and only needs turning, so the rotate hint starts directly.
+                if(isClip(keySolved, 0) && keyHole.usable){
                     camMovedToCageDoorAR = true;
                     setTutorialText("tutorialInsertKey");
                     setFingerGhostItemPlace(itemKey, keyHole);

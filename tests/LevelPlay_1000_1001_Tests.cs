@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
@@ -31,6 +32,15 @@ public class LevelPlay_1000_1001_Tests {
         Assert.Equal(GameMode.AR, PlayerSave.current.gameMode);
         Assert.Equal(1, PlayerSave.current.levelsFinished[1000]);
         Assert.Equal(1f, LevelBase1000.doorCage.current);
+    }
+
+    [Fact]
+    public void arKeyDroppedBeforeThePhoneReachesTheDoorGetsTheRotateHint() {
+        Player player = new Player(TextWriter.Null, Play.save("1000ar"));
+        foreach (string line in Play.linesBefore("1000ar", "walk keyHole").Concat(new[] { "drop itemKey keyHole", "walk keyHole", "wait 3" })) {
+            player.run(line);
+        }
+        Assert.Equal(Localization.lookupInDictionary("tutorialRotateKey"), Game.instance.tutorialText.text);
     }
 
     [Fact]

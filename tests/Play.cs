@@ -34,8 +34,14 @@ public static class Play {
     /// that starts with marker, then the given lines.
     /// </summary>
     public static Player before(string name, string marker, params string[] more) {
-        string[] lines = File.ReadAllLines(Path.Combine("walkthroughs", name + ".txt"));
-        return actions(lines.TakeWhile(line => !line.StartsWith(marker)).Concat(more).ToArray());
+        return actions(linesBefore(name, marker).Concat(more).ToArray());
+    }
+
+    /// <summary>
+    /// The lines of tests/walkthroughs/NAME.txt before its first line that starts with marker.
+    /// </summary>
+    public static string[] linesBefore(string name, string marker) {
+        return File.ReadAllLines(Path.Combine("walkthroughs", name + ".txt")).TakeWhile(line => !line.StartsWith(marker)).ToArray();
     }
 
     /// <summary>
