@@ -98,6 +98,9 @@ public class Level1001 : LevelBase1001 {
 		LevelBase1001.sliders_1.current = 1f;
 		LevelBase1001.sliders_2.current = 1f;
 		LevelBase1001.sliders_3.current = 1f;
+		LevelBase1001.empSlider_1.usable = false;
+		LevelBase1001.empSlider_2.usable = false;
+		LevelBase1001.empSlider_3.usable = false;
 		LevelBase1001.rotatorPickup.usable = false;
 		LevelBase1001.lever.usable = false;
 		LevelBase1001.castLeverFire.usable = false;
@@ -393,9 +396,9 @@ public class Level1001 : LevelBase1001 {
 					LevelBase.clearWandTarget();
 				}
 
-				// A slider becomes draggable once its cast element is back at its start and the
-				// slider is still at its start.
-				if (!LevelBase1001.empSlider_List[i].usable && LevelBase.isAtStart(LevelBase1001.slidersCast_List[i], 0.5f) && LevelBase.isAtStart(LevelBase1001.empSlider_List[i], 0f)) {
+				// A slider becomes draggable once Reveal has played it back from dissolved to its start
+				// and the slider is still at its start.
+				if (!LevelBase1001.empSlider_List[i].usable && LevelBase.isAtStart(LevelBase1001.sliders_List[i], 0.5f) && LevelBase.isAtStart(LevelBase1001.empSlider_List[i], 0f)) {
 					LevelBase1001.empSlider_List[i].usable = true;
 				}
 
@@ -611,6 +614,7 @@ public class Level1001 : LevelBase1001 {
 
 				LevelBase.play(LevelBase1001.diamondFinal, 1f, -1, 1.5f);
 				LevelBase1001.circularDoor_1.usable = false;
+				diamondDoorOpened = true;
 			}
 
 			// The diamond becomes pressable only after its reveal animation ends, and the !usable

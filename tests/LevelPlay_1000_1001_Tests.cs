@@ -52,6 +52,8 @@ public class LevelPlay_1000_1001_Tests {
         Assert.True(Game.isZoomCamera(LevelBase1001.camLook));
         Assert.False(Game.instance.backButton.gameObject.activeSelf);
         Assert.False(Game.instance.cancelSpellButton.gameObject.activeSelf);
+        // The diamond's reveal faded the light beam in.
+        Assert.Equal(1f, LevelBase1001.rotatorCage.gameObject.transform.Find("GemBeam").GetComponent<VLB.VolumetricLightBeam>().alphaInside);
         // The menu the finale hands back to has the HUD again.
         player.run("wait 4");
         Assert.True(Game.instance.backButton.gameObject.activeSelf);
@@ -84,6 +86,16 @@ public class LevelPlay_1000_1001_Tests {
         player.run("walk coinBox");
         player.run("drag coinSliderClick 400 0");
         Assert.True(LevelBase1000.coinSlider.current >= 0.5f);
+    }
+
+    [Fact]
+    public void finaleSliderMovesOnlyOnceRevealHasBroughtItBack() {
+        Player player = Play.before("1001", "drop itemWand slidersCast_1", "drag slidersClick_1 400 0", "wait 1");
+        Assert.Equal(0f, LevelBase1001.empSlider_1.current);
+        foreach (string line in new[] { "drop itemWand slidersCast_1", "cast Reveal", "wait 2", "drag slidersClick_1 400 0", "wait 1" }) {
+            player.run(line);
+        }
+        Assert.Equal(1f, LevelBase1001.empSlider_1.current);
     }
 
     [Fact]
