@@ -78,6 +78,9 @@ public class Level13 : LevelBase13
 		fireSolved = false;
 		rotatorsSolved = false;
 		triangle2PickedUp = false;
+		pinOneSolved = false;
+		pinTwoSolved = false;
+		pinThreeSolved = false;
 		impossibleBoxSolved = false;
 		triangleHintSolved = false;
 		trianglesSolved = false;

@@ -41,6 +41,14 @@ public class LevelPlay_10_11_13_16_Tests {
     }
 
     [Fact]
+    public void level13PlayedAgainPointsItsHintAtThePinAgain() {
+        // Hint door 1 closed on the first play; on the second the pin is not yet placed.
+        Play.before("13", "drag pinPlaced -149 0");
+        Play.before("13", "press clockZoom");
+        Assert.Equal(1, Game.currentPuzzle);
+    }
+
+    [Fact]
     public void level16SliderCrossesBetweenRotatorsOnlyWhenBothStandOnTheLinkingStops() {
         // Slider 3 on rotator 1's start; rotator 1 at 5 but rotator 3 still at 0: no way across.
         Play.before("16", "drag rotator_3 -167 0", "drop rotatingClockSlider3 rotator_empty_3");
