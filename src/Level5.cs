@@ -374,7 +374,7 @@ public class Level5 : LevelBase5
 			    LevelBase.getHotspot( LevelBase5.lockRot_3, -1.0f ) == 1 && !LevelBase5.lockRot_3.focused ) {
 
 				// The view moves to the box-two camera so the player sees the box turn.
-				Game.switchZoomCamera( camPuzzle3 );
+				Game.switchZoomCamera( camPuzzle2 );
 
 				LevelBase.play( LevelBase5.boxPuzzle2, 1.0f, -1, 0.5f );
 				box2TopSolved = true;

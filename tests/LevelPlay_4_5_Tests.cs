@@ -22,6 +22,12 @@ public class LevelPlay_4_5_Tests {
     }
 
     [Fact]
+    public void level5LockRingsTurnBoxTwoInItsOwnView() {
+        Play.before("5", "# Box 2's grid");
+        Assert.True(Game.isZoomCamera(LevelBase5.camPuzzle2));
+    }
+
+    [Fact]
     public void level5KeyRingWrongLandingStartsTheSequenceOver() {
         Player player = Play.before("5", "# The key ring");
         Assert.True(LevelBase5.rotatorKeyRing.usable);
