@@ -370,18 +370,18 @@ public class LevelBase : MonoBehaviour {
 
     /// <summary>
     /// endValue evenly spaced stops: i/endValue, wrapping, when useInputHotspotRange (circular);
-    /// else i/(endValue-1) from 0 to 1. A released element snaps to its nearest stop at p4 (0:
+    /// else i/(endValue-1) from 0 to 1. A released element snaps to its nearest stop at snapSpeed (0:
     /// no snapping).
     /// </summary>
-    public static void setHotspots(Element element, int endValue, bool useInputHotspotRange = true, float p4 = 1f) {
+    public static void setHotspots(Element element, int endValue, bool useInputHotspotRange = true, float snapSpeed = 1f) {
         float[] hotspots = new float[endValue];
         for (int i = 0; i < endValue; i++) {
             hotspots[i] = useInputHotspotRange ? (float) i / endValue : (endValue > 1 ? (float) i / (endValue - 1) : 0f);
         }
-        setHotspots(element, hotspots, useInputHotspotRange, p4);
+        setHotspots(element, hotspots, useInputHotspotRange, snapSpeed);
     }
 
-    public static void setHotspots(Element element, float[] hotspots, bool useInputHotspotRange = true, float p4 = 1f) {
+    public static void setHotspots(Element element, float[] hotspots, bool useInputHotspotRange = true, float snapSpeed = 1f) {
         // A move heading for a stop the new set lacks (a snap still settling) ends on that stop now.
         if (element.animating && element.animTargetHotspot >= hotspots.Length) {
             setToHotspot(element, element.animTargetHotspot);
@@ -389,7 +389,7 @@ public class LevelBase : MonoBehaviour {
         element.hotspots = hotspots;
         element.hotspotCount = hotspots.Length;
         element.circular = useInputHotspotRange;
-        element.hotspotSnapSpeed = p4;
+        element.hotspotSnapSpeed = snapSpeed;
     }
 
     static float hotspotValue(Element element, int hotspot) {
@@ -408,10 +408,10 @@ public class LevelBase : MonoBehaviour {
     }
 
     /// <summary>
-    /// The index of the stop nearest to current (or to p2 when it is 0 or more).
+    /// The index of the stop nearest to current (or to atValue when it is 0 or more).
     /// </summary>
-    public static int getHotspot(Element element, float p2 = -1f) {
-        float value = p2 >= 0f ? p2 : element.current;
+    public static int getHotspot(Element element, float atValue = -1f) {
+        float value = atValue >= 0f ? atValue : element.current;
         int nearest = 0;
         for (int i = 1; i < element.hotspots.Length; i++) {
             if (distance(element, value, element.hotspots[i]) < distance(element, value, element.hotspots[nearest])) {
@@ -422,12 +422,12 @@ public class LevelBase : MonoBehaviour {
     }
 
     /// <summary>
-    /// Whether current lies within tolerance of the stop; with p5, a running animation heading for
+    /// Whether current lies within tolerance of the stop; with orHeadingThere, a running animation heading for
     /// the stop counts too.
     /// </summary>
-    public static bool isAtHotspot(Element element, int hotspot, float tolerance = 0.001f, bool p4 = false, bool p5 = false) {
+    public static bool isAtHotspot(Element element, int hotspot, float tolerance = 0.001f, bool p4 = false, bool orHeadingThere = false) {
         return distance(element, element.current, hotspotValue(element, hotspot)) <= tolerance
-            || (p5 && element.animating && element.animTargetHotspot == hotspot);
+            || (orHeadingThere && element.animating && element.animTargetHotspot == hotspot);
     }
 
     public static bool isBeforeHotspot(Element element, int hotspot, bool p3, bool p4) {
@@ -469,9 +469,9 @@ public class LevelBase : MonoBehaviour {
         }
     }
 
-    public static bool rotate(Element element, Vector3 axis, float p3 = 0f, float p4 = 1f, float p5 = 0f) {
+    public static bool rotate(Element element, Vector3 axis, float p3 = 0f, float speed = 1f, float p5 = 0f) {
         if (canDrag(element)) {
-            dragBy(element, Mathf.Abs(p4));
+            dragBy(element, Mathf.Abs(speed));
         }
         return released(element);
     }
@@ -484,11 +484,11 @@ public class LevelBase : MonoBehaviour {
     }
 
     /// <summary>
-    /// With p5 the turn follows the pointer whatever holds it (the caller decides when).
+    /// With followPointer the turn follows the pointer whatever holds it (the caller decides when).
     /// </summary>
-    public static bool rotateFacing(Element element, Vector3 direction, float p3 = 0f, float p4 = 1f, bool p5 = false) {
-        if (p5 ? pointerDelta.x != 0f : canDrag(element)) {
-            dragBy(element, Mathf.Abs(p4));
+    public static bool rotateFacing(Element element, Vector3 direction, float p3 = 0f, float speed = 1f, bool followPointer = false) {
+        if (followPointer ? pointerDelta.x != 0f : canDrag(element)) {
+            dragBy(element, Mathf.Abs(speed));
         }
         return released(element);
     }
@@ -772,9 +772,9 @@ public class LevelBase : MonoBehaviour {
     /// <summary>
     /// Dragging the cage's base turns the cage about its up axis.
     /// </summary>
-    public static void processCageBaseRotationNew(Element rotatorCage, Element baseRotationCollider, float p3 = -1f) {
+    public static void processCageBaseRotationNew(Element rotatorCage, Element baseRotationCollider, float direction = -1f) {
         if (currentEventType == InteractionEvent.Update && baseRotationCollider.focused) {
-            rotatorCage.gameObject.transform.Rotate(Vector3.up, -p3 * pointerDelta.x * CAGE_DEGREES_PER_PIXEL);
+            rotatorCage.gameObject.transform.Rotate(Vector3.up, -direction * pointerDelta.x * CAGE_DEGREES_PER_PIXEL);
         }
     }
 
@@ -808,7 +808,7 @@ public class LevelBase : MonoBehaviour {
     /// the particles play, and when the first door is doorClosePercentDone open the level is
     /// finished.
     /// </summary>
-    public static void processCageDoorKeyNew(Element keySolved, Element key, Element[] doors, Element keyHole, Element[] p5,
+    public static void processCageDoorKeyNew(Element keySolved, Element key, Element[] doors, Element keyHole, Element[] otherDoors,
         Element camera, float colliderLength, float doorClosePercentDone, ParticleSystem finishedParticles) {
         if (checkItemPlaced(key, keyHole)) {
             keyHole.usable = false;
@@ -828,7 +828,7 @@ public class LevelBase : MonoBehaviour {
             foreach (Element door in doors) {
                 play(door);
             }
-            foreach (Element door in p5) {
+            foreach (Element door in otherDoors) {
                 play(door);
             }
             Game.switchZoomCamera(camera);
