@@ -511,7 +511,7 @@ public class Level13 : LevelBase13
 						// Each segment sits at an even fraction of a turn: with 16 segments,
 						// segment 4 is at 4/16 = 0.25. Turning the pin forward past that mark
 						// shows the segment, and turning it back past the mark hides it.
-						float e_c = ((float) i) / ((float) LevelBase13.revealCircle_List.Length);
+						float e_c = ((float) i) / LevelBase13.revealCircle_List.Length;
 
 						if (prior > e_c && current < e_c)
 						{
@@ -533,7 +533,7 @@ public class Level13 : LevelBase13
 				{
 					for (int i = 0; i < LevelBase13.revealCircle_List.Length; ++i)
 					{
-						float e_c = ((float) i) / ((float) LevelBase13.revealCircle_List.Length);
+						float e_c = ((float) i) / LevelBase13.revealCircle_List.Length;
 
 						// A positive delta after a wrap means the pin went backwards across the
 						// seam. Hide the segments between 0 and prior, and those above current.

@@ -328,7 +328,7 @@ public class Level23 : LevelBase23
 			// last sit past the ends of the slider. Each shows while the slider is within
 			// excludeRange1 of it. With five letters they sit at -0.2325, 0.134, 0.5, 0.866 and
 			// 1.2325. The division needs two or more letters.
-			float letterPosInFrame = -excludeRange1 + ((float) i) / ((float) (letters1Unhide_List.Length - 1)) * (1 - 2 * -excludeRange1);
+			float letterPosInFrame = -excludeRange1 + ((float) i) / (letters1Unhide_List.Length - 1) * (1 - 2 * -excludeRange1);
 			
 			LevelBase.setVisible(letters1Unhide_List[i], sliderBack1.current > letterPosInFrame - excludeRange1 && sliderBack1.current < letterPosInFrame + excludeRange1, true);
 			// This reads the visibility set on the line above, so the placeholder appears exactly
@@ -338,7 +338,7 @@ public class Level23 : LevelBase23
 		
 		for (int i = 0; i < letters2Unhide_List.Length; i++)
 		{
-			float letterPosInFrame = -excludeRange1 + ((float) i) / ((float) (letters2Unhide_List.Length - 1)) * (1 - 2 * -excludeRange1);
+			float letterPosInFrame = -excludeRange1 + ((float) i) / (letters2Unhide_List.Length - 1) * (1 - 2 * -excludeRange1);
 			
 			// The second slider is read as 1 - current, so its letters appear in the opposite
 			// direction from the first slider.
